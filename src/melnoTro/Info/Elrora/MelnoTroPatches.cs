@@ -20,7 +20,7 @@ namespace melnoTro.Info.Elrora {
 				return (bool) IsDynamicProp.GetValue (asm, null);
 			} else {
 				return asm is System.Reflection.Emit.AssemblyBuilder ||
-					asm.FullName == "System.Reflection.Emit.InternalAssemblyBuilder";
+					asm.GetType ().FullName == "System.Reflection.Emit.InternalAssemblyBuilder";
 			}
 		}
 	}
